@@ -68,4 +68,22 @@ namespace WMPLib
         }      
     }
 
+    // IWMPControls: the transport of the player (Ctlcontrols).
+    [ComImport, TypeIdentifier,   
+    Guid("74C09E02-F828-11D2-A74B-00A0C905F36E")]
+    public interface IWMPControls
+    {
+        [DispId(51)]
+        void play();
+    }
+
+    // IWMPSettings: the player's settings, among them its play modes such as "loop".
+    [ComImport, TypeIdentifier,   
+    Guid("9104D1AB-80C9-4FED-ABF0-2E6417A6DF14")]
+    public interface IWMPSettings
+    {
+        [DispId(111)]
+        void setMode([In, MarshalAs(UnmanagedType.BStr)] string bstrMode, [In, MarshalAs(UnmanagedType.VariantBool)] bool varfMode);
+    }
+
 }
