@@ -62,9 +62,20 @@ namespace QuickNotes
             }
             rtbNotes.BackColor = Color.FromName(Settings.Default.RtbBackgroundColor);
             rtbNotes.ForeColor = Color.FromName(Settings.Default.RtbFontColor);
-            rtbNotes.Font = new Font(Settings.Default.RtbFontFamily, Settings.Default.RtbFontSize);
             notesPath = Settings.Default.FilePath;
             rtbNotes.Text = File.Exists(notesPath) ? File.ReadAllText(notesPath) : string.Empty;
+            try
+            {
+                rtbNotes.Font = new Font(Settings.Default.RtbFontFamily, Settings.Default.RtbFontSize);
+            }
+            catch
+            {
+                // A font that can't be made, such as size 0, is not kept: the notes keep the font
+                // they have, and the error goes on to the caller (SaveFieldsData reports it).
+                Settings.Default.RtbFontSize = (int)rtbNotes.Font.Size;
+                Settings.Default.Save();
+                throw;
+            }
         }
 
         private void SaveNotes()
