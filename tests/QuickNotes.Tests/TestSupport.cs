@@ -22,7 +22,12 @@ namespace QuickNotes.Tests
         protected MainTestBase()
         {
             Directory.CreateDirectory(Folder);
-            Settings.Default.Reset();
+            // As on a clean machine: no user settings file, so every setting holds its default.
+            string data = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)).FullName;
+            foreach (string file in Directory.GetFiles(data, "user.config", SearchOption.AllDirectories))
+                if (file.Contains("QuickNotes.Tests"))
+                    File.Delete(file);
+            Settings.Default.Reload();
             Settings.Default.FilePath = Path.Combine(Folder, "notes.txt");
             Settings.Default.ReminderXmlPath = Path.Combine(Folder, "reminders.xml");
             Settings.Default.Save();
