@@ -112,7 +112,7 @@ namespace QuickNotes.Tests
 
             var dialogs = AnswerDialogs(() => Find<Button>(dialog, "btnApply").PerformClick(), "");
 
-            Assert.Contains("MessageBoxForm", dialogs);
+            Assert.Contains("Selected Font Color Not Available.. Try again!!", dialogs);
             Assert.Equal(fontSize, Find<RichTextBox>(Main, "rtbNotes").Font.Size);
             Settings.Default.Reload();
             Assert.Equal(10, Settings.Default.RtbFontSize);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using QuickNotes;
 using Xunit;
@@ -52,7 +53,8 @@ namespace QuickNotes.Tests
 
         /// <summary>
         /// Runs action while modal dialogs come up; each is answered by typing text into its text
-        /// box, if it has one, and pressing its first button. Returns the dialogs' types.
+        /// box, if it has one, and pressing its first button. Returns what each said: a message
+        /// box's text (Mono keeps it in msgbox_text), else the dialog's title.
         /// </summary>
         protected static List<string> AnswerDialogs(Action action, string text)
         {
@@ -63,7 +65,8 @@ namespace QuickNotes.Tests
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (dialog == null)
                     return;
-                seen.Add(dialog.GetType().Name);
+                FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                seen.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
                 foreach (TextBox box in dialog.Controls.OfType<TextBox>())
                     box.Text = text;
                 dialog.Controls.OfType<Button>().First().PerformClick();
