@@ -354,6 +354,7 @@ namespace QuickNotes
             // 
             this.dgvReminders.AllowUserToAddRows = false;
             this.dgvReminders.AllowUserToDeleteRows = false;
+            this.dgvReminders.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvReminders.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReminders.MultiSelect = false;
             this.dgvReminders.Name = "dgvReminders";
