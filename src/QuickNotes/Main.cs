@@ -113,7 +113,7 @@ namespace QuickNotes
 
         private void mnuActivate_Click(object sender, EventArgs e)
         {
-            string key = Interaction.InputBox("Enter your activation key:", "Activate Quick Notes", "", -1, -1);
+            string key = Interaction.InputBox("Enter your activation key:", "Activate Quick Notes");
             if (key.Length == 0)
             {
                 return;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using AxWMPLib;
 using Xunit;
@@ -13,6 +14,9 @@ namespace QuickNotes.Tests
     {
         void StartOnRemindersTab()
         {
+            // A reminder entered as due now must still be due when the timer ticks.
+            if (DateTime.Now.Second > 55)
+                Thread.Sleep(5000);
             StartMain();
             Find<TabControl>(Main, "tbcMain").SelectedTab = Find<TabPage>(Main, "tpReminders");
         }
