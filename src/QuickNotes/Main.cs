@@ -31,7 +31,17 @@ namespace QuickNotes
         private void Main_Load(object sender, EventArgs e)
         {
             LoadFormDesign();
-            dgvReminders.DataSource = Reminder.InitReminderDataTable(reminders);
+            try
+            {
+                dgvReminders.DataSource = Reminder.InitReminderDataTable(reminders);
+            }
+            catch (Exception ex)
+            {
+                // The reminders are neither checked nor changed, so their file stays as it is.
+                tmrReminder.Stop();
+                tpReminders.Enabled = false;
+                MessageBox.Show("The reminders could not be read from " + Settings.Default.ReminderXmlPath + ": " + ex.Message);
+            }
             ShowActivationState();
         }
 

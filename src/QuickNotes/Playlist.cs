@@ -77,8 +77,8 @@ namespace QuickNotes
         public static void MoveMediaToFolder(IWMPMedia media,string newfolderpath)
         {
             // The target is joined by plain concatenation, so newfolderpath needs a trailing
-            // separator: "D:\Music\" plus "Song" gives "D:\Music\Song.mp3".
-            File.Move(media.sourceURL, newfolderpath + media.name + ".mp3");
+            // separator: "D:\Music\" plus "Song" gives "D:\Music\Song.wav" for a wav file.
+            File.Move(media.sourceURL, newfolderpath + media.name + Path.GetExtension(media.sourceURL));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace QuickNotes
         {
             try
             {
-                dt.WriteXml(Settings.Default.ReminderXmlPath);
+                dt.WriteXml(Settings.Default.ReminderXmlPath, XmlWriteMode.WriteSchema);
             }
             catch (Exception ex)
             {
@@ -55,7 +55,9 @@ namespace QuickNotes
             }
             catch (Exception)
             {
-
+                // A file that can't be read goes to the caller, so that it isn't overwritten by an
+                // empty or partial table.
+                throw;
             }
         }
 

@@ -41,8 +41,8 @@ namespace QuickNotes
 
         private void FormSettingsLoad()
         {
-            // These boxes accept 0 to 2000. A stored value outside that range makes the assignment
-            // throw.
+            // The size boxes accept 0 to 10000 and the start position box 0 to 2000. A stored value
+            // outside that range makes the assignment throw.
             nudFormWidth.Value = Settings.Default.FormWidth;
             nudFormHeight.Value = Settings.Default.FormHeight;
             nudFormStartPos.Value = Settings.Default.FormStartPos;
@@ -183,7 +183,7 @@ namespace QuickNotes
             SettingsManager.FormHeight = sizeToResize.Height;
             // The boxes are updated too because ApplyFormSettings reads them back into
             // Settings.Default. Without this, Apply would restore the old size. They accept 0 to
-            // 2000, so a screen wider or taller than that makes these assignments throw.
+            // 10000, so that a wide screen's width fits.
             nudFormHeight.Value = sizeToResize.Height;
             nudFormWidth.Value = sizeToResize.Width;
         }
@@ -507,7 +507,7 @@ namespace QuickNotes
             // 
             this.nudFormHeight.Location = new System.Drawing.Point(84, 52);
             this.nudFormHeight.Maximum = new decimal(new int[] {
-            2000,
+            10000,
             0,
             0,
             0});
@@ -519,7 +519,7 @@ namespace QuickNotes
             // 
             this.nudFormWidth.Location = new System.Drawing.Point(84, 26);
             this.nudFormWidth.Maximum = new decimal(new int[] {
-            2000,
+            10000,
             0,
             0,
             0});

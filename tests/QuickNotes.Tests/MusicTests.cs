@@ -33,14 +33,14 @@ namespace QuickNotes.Tests
         [Fact]
         public void MovingASongPutsItsFileInTheOtherFolder()
         {
-            string music = QueueFolder("a.mp3");
+            string music = QueueFolder("a.wav");
             string target = Directory.CreateDirectory(Path.Combine(Folder, "kept")).FullName;
             Find<ListBox>(Main, "lstSongs").SelectedIndex = 0;
             Find<TextBox>(Main, "txtMusicFolder").Text = target;
             Find<Button>(Main, "btnMoveSong").PerformClick();
 
-            Assert.True(File.Exists(Path.Combine(target, "a.mp3")));
-            Assert.False(File.Exists(Path.Combine(music, "a.mp3")));
+            Assert.True(File.Exists(Path.Combine(target, "a.wav")));
+            Assert.False(File.Exists(Path.Combine(music, "a.wav")));
         }
     }
 }

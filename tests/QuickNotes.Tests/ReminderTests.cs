@@ -63,6 +63,20 @@ namespace QuickNotes.Tests
         }
 
         [Fact]
+        public void AFileThatCantBeReadIsReportedAndLeftAsItIs()
+        {
+            string cutShort = "<DocumentElement><Reminders><ID>0</ID><Date>";
+            File.WriteAllText(Settings.Default.ReminderXmlPath, cutShort);
+            var dialogs = AnswerDialogs(StartOnRemindersTab, "");
+            Enter(DateTime.Now, "stand up");
+            Find<Button>(Main, "btnAddReminder").PerformClick();
+            Main.Close();
+
+            Assert.Single(dialogs);
+            Assert.Equal(cutShort, File.ReadAllText(Settings.Default.ReminderXmlPath));
+        }
+
+        [Fact]
         public void ADueReminderPlaysTheTuneAndShowsItsText()
         {
             string tune = Path.Combine(Folder, "tune.mp3");

@@ -62,6 +62,7 @@ namespace QuickNotes.Tests
             Main.Close();
             StartMain();
             Assert.Equal(new Rectangle(0, ScreenBounds.Height - 200, ScreenBounds.Width, 200), Main.Bounds);
+            Assert.Equal(ScreenBounds.Width, Find<NumericUpDown>(OpenSettings(), "nudFormWidth").Value);
         }
 
         [Fact]
