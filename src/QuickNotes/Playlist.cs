@@ -16,7 +16,7 @@ namespace QuickNotes
         public static AxWindowsMediaPlayer player;
         public static void CreatePlaylist(IWMPPlaylist playlist,string directoryurl)
         {
-            List<string> urls = Playlist.GetMP3URL(directoryurl);
+            List<string> urls = Playlist.GetMediaURLs(directoryurl);
             foreach (var url in urls)
             {
                 playlist.appendItem(Playlist.GetMedia(url));
@@ -39,7 +39,7 @@ namespace QuickNotes
             }
             return null;
         }
-        public static List<string> GetMP3URL(string directoryurl)
+        public static List<string> GetMediaURLs(string directoryurl)
         {
             DirectoryInfo di = new DirectoryInfo(directoryurl);
             List<string> urls = new List<string>();
@@ -52,8 +52,8 @@ namespace QuickNotes
                     string strRegex = @"^.+\.((mp3)|(avi)|(asf)|(avi)|(asf)|(avi)|(wma)|(wmv)|(wm)|(asx)|(wax)|(wvx)|(wpl)|(dvr-ms)|(wmd)|(mpg)|(mpeg)|(m1v)|(mp2)|(mpa)|(mpe)|(m3u)|(mid)|(midi)|(rmi)|(aif)|(aifc)|(avi)|(aiff)|(au)|(snd)|(wav)|(cda)|(ivf)|(wmz)|(wms)|(mov)|(qt)|(asf))$";
                     // Only the end of the full path is tested, ignoring case, so "Song.MP3"
                     // matches.
-                    bool isMP3 = Regex.IsMatch(f.FullName, strRegex, RegexOptions.IgnoreCase);
-                    if (isMP3)
+                    bool isMedia = Regex.IsMatch(f.FullName, strRegex, RegexOptions.IgnoreCase);
+                    if (isMedia)
                     {
                         urls.Add(f.FullName);
                     }
