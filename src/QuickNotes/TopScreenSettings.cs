@@ -254,11 +254,11 @@ namespace QuickNotes
             string[] colors = Enum.GetNames(typeof(KnownColor));
             foreach (string str in colors)
             {
-                KnownColor currentKnowColor = (KnownColor)Enum.Parse(typeof(KnownColor), str);
+                KnownColor currentKnownColor = (KnownColor)Enum.Parse(typeof(KnownColor), str);
                 // In KnownColor, Transparent follows the system colours such as ActiveBorder and
                 // WindowText. This test keeps the named colours after it and drops Transparent and
                 // those before it.
-                if (currentKnowColor > KnownColor.Transparent)
+                if (currentKnownColor > KnownColor.Transparent)
                     listOfColors.Add(str);
             }
 
