@@ -36,28 +36,23 @@ namespace QuickNotes
             }
         }
 
+        /// <summary>
+        /// A file that can't be read throws to the caller, so that it isn't overwritten by an empty
+        /// or partial table.
+        /// </summary>
         public static void LoadRemindersFromXml(DataTable dt)
         {
-            try
+            // With no file, dt stays without columns and InitReminderDataTable adds the
+            // default ones.
+            if (File.Exists(Settings.Default.ReminderXmlPath))
             {
-                // With no file, dt stays without columns and InitReminderDataTable adds the
-                // default ones.
-                if (File.Exists(Settings.Default.ReminderXmlPath))
-                {
-                    // The schema is read before the data so columns keep their saved types and
-                    // order before rows are loaded.
-                    dt.ReadXmlSchema(Settings.Default.ReminderXmlPath);
-                    // Column 0 is the ID; it must auto-increment so rows added later get an ID
-                    // without one being set.
-                    dt.Columns[0].AutoIncrement = true;
-                    dt.ReadXml(Settings.Default.ReminderXmlPath);
-                }
-            }
-            catch (Exception)
-            {
-                // A file that can't be read goes to the caller, so that it isn't overwritten by an
-                // empty or partial table.
-                throw;
+                // The schema is read before the data so columns keep their saved types and
+                // order before rows are loaded.
+                dt.ReadXmlSchema(Settings.Default.ReminderXmlPath);
+                // Column 0 is the ID; it must auto-increment so rows added later get an ID
+                // without one being set.
+                dt.Columns[0].AutoIncrement = true;
+                dt.ReadXml(Settings.Default.ReminderXmlPath);
             }
         }
 
